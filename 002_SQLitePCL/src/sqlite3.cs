@@ -1,0 +1,30 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace SQLitePCL
+{
+    /// <summary>
+    /// Wraps an open database connection handle; SafeHandle ties its native release to the
+    /// runtime's handle cleanup.
+    /// </summary>
+    public sealed class sqlite3 : SafeHandle
+    {
+        /// <summary>
+        /// NoInlining keeps these empty hooks as real calls.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal void add_stmt(sqlite3_stmt stmt)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        internal void remove_stmt(sqlite3_stmt s)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void dispose_extra()
+        {
+        }
+    }
+}
