@@ -1,3 +1,4 @@
+using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
@@ -9,6 +10,22 @@ namespace SQLitePCL
     /// </summary>
     public sealed class sqlite3 : SafeHandle
     {
+        [DllImport("sqlite3")]
+        private static extern int sqlite3_close_v2(IntPtr db);
+
+        private sqlite3() : base(IntPtr.Zero, true)
+        {
+        }
+
+        public override bool IsInvalid => handle == IntPtr.Zero;
+
+        protected override bool ReleaseHandle()
+        {
+            int rc = sqlite3_close_v2(handle);
+            dispose_extra();
+            return rc == 0;
+        }
+
         /// <summary>
         /// NoInlining keeps these empty hooks as real calls.
         /// </summary>

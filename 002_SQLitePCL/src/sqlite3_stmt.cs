@@ -1,0 +1,6 @@
+namespace SQLitePCL
+{
+    public class sqlite3_stmt
+    {
+    }
+}
